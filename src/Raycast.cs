@@ -16,7 +16,7 @@ public class Raycast : MonoBehaviour
 
 	public virtual void Update()
 	{
-		if (!(timeSpan <= Time.deltaTime))
+		if (timeSpan > Time.deltaTime)
 		{
 			distance = Vector3.Distance(transform.position, Suv.position);
 			print("" + distance);
